@@ -387,7 +387,7 @@ internal class StairProfileCalculator
             {
                 IsValid = false;
             }
-            else if (!(SelectedPart is ContourPlate) || (!(SelectedPart.GetFatherComponent().Number.ToString().Contains("13035"))))
+            else if (!(SelectedPart is ContourPlate) || (!(SelectedPart.GetFatherComponent().Number.ToString().Contains(Global.UplandTosidsComponent))))
             {
                 IsValid = false;
             }

@@ -457,7 +457,7 @@ namespace ZalvoTra
 
         private void CreateProfileProcessPointList(List<Tekla.Structures.Geometry3d.Point> listPoints, StairProfileCalculator.ProfileSet customPointPosition)
         {
-            if (customPointPosition.CreateKind != StairProfileCalculator.ProfileSet.ProfileKind.No)
+            if (customPointPosition.CreateKind != StairProfileCalculator.ProfileSet.ProfileKind.None)
             {
                 foreach (Tekla.Structures.Geometry3d.Point point in listPoints)
                 {
@@ -480,7 +480,7 @@ namespace ZalvoTra
         /// </param>
         private void BuildProfile(Tekla.Structures.Geometry3d.Point point, StairProfileCalculator.ProfileSet customPointPosition, List<Part> projectsBeams)
         {
-            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.No)
+            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.None)
             {
                 return;
             }
@@ -520,7 +520,7 @@ namespace ZalvoTra
                 }
             }
 
-            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Beam1 || customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Beam2)
+            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary || customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Secondary)
             {
                 Beam Beam1 = new Beam();
                 Beam1.AssemblyNumber.Prefix = customPointPosition.AssemblyPrefix;
@@ -537,9 +537,9 @@ namespace ZalvoTra
                 Beam1.Position.Plane = Position.PlaneEnum.MIDDLE;
                 Beam1.Insert();
 
-                if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Beam1)
+                if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary)
                 {
-                    // Beam1 adds the new beam's own assembly into the main assembly. Beam2 adds
+                    // Primary adds the new beam's own assembly into the main assembly. Secondary adds
                     // the beam as a single part.
                     Data.MainAssembly.Add(Beam1.GetAssembly());
                 }
@@ -569,15 +569,15 @@ namespace ZalvoTra
                         customPart.Name = customPointPosition.Component;
                     }
 
-                    if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Rotate90)
+                    if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Second)
                     {
                         customPart.Position.RotationOffset = 90.0;
                     }
-                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Rotate180)
+                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Third)
                     {
                         customPart.Position.RotationOffset = 180.0;
                     }
-                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Rotate270)
+                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Fourth)
                     {
                         customPart.Position.RotationOffset = 270.0;
                     }

@@ -227,8 +227,14 @@ namespace Tekla.Structures.Model
             return true;
         }
 
+        /// <summary>Removes the object, and the assembly of its own with it.</summary>
         public bool Delete()
         {
+            if (Assembly != null && Assembly.MainPart == this)
+            {
+                Model.Unregister(Assembly);
+            }
+
             return Model.Unregister(this);
         }
 

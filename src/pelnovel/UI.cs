@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -72,7 +73,25 @@ namespace pelnovel
 		{
 			saveLoad.HelpUrl = url;
 			helpProvider.HelpNamespace = url;
-			helpProvider.SetShowHelp(form, true);
+			form.KeyPreview = true;
+			form.KeyDown += (sender, e) =>
+			{
+				if (e.KeyCode != Keys.F1)
+				{
+					return;
+				}
+
+				e.Handled = true;
+
+				try
+				{
+					Process.Start(helpProvider.HelpNamespace);
+				}
+				catch (Exception exception)
+				{
+					MessageBox.Show(helpProvider.HelpNamespace + ": " + exception.Message);
+				}
+			};
 		}
 	}
 }

@@ -102,7 +102,9 @@ namespace pelnovel.Intersect
 
 			for (int i = 0; i < loop.Count; i++)
 			{
-				Vector cross = Vector.Cross(new Vector(loop[i].X, loop[i].Y, loop[i].Z), new Vector(loop[(i + 1) % loop.Count].X, loop[(i + 1) % loop.Count].Y, loop[(i + 1) % loop.Count].Z));
+				Point a = loop[i];
+				Point b = loop[(i + 1) % loop.Count];
+				Vector cross = Vector.Cross(new Vector(a.X, a.Y, a.Z), new Vector(b.X, b.Y, b.Z));
 				sum = new Vector(sum.X + cross.X, sum.Y + cross.Y, sum.Z + cross.Z);
 			}
 

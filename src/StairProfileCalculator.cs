@@ -522,7 +522,11 @@ internal class StairProfileCalculator
             {
                 CreateKind = ProfileKind.Secondary;
             }
-            else if (Create == 3 || Create == 4)
+            else if (Create == 3)
+            {
+                CreateKind = ProfileKind.Tertiary;
+            }
+            else if (Create == 4)
             {
                 CreateKind = ProfileKind.Quaternary;
             }

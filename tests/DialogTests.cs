@@ -84,21 +84,22 @@ public class DialogTests
 
     /// <summary>
     /// A row's attribute-file list and the component's type, which the list's file pattern starts
-    /// with. The row's handlers find these controls by hidden names, so they are called here.
+    /// with. The row's controls have hidden names, so the list's handler is given plainly named ones.
     /// </summary>
     [Fact]
     public void RowLists_TakeFilesFromThePropertyFolders_AndTypesFromTheCatalog()
     {
         Model.Open(PluginTests.Example("stair.model"));
         ZalvoTraForm form = Open();
-        ComboBox files = new ComboBox();
-        TextBox component = new TextBox();
+        ComboBox files = new ComboBox { Name = "row" };
+        TextBox component = new TextBox { Name = "row_LOAD", Text = "NosePlate" };
+        form.Controls.Add(files);
+        form.Controls.Add(component);
 
-        Call(form, "PopulateProfileCombo", files, "*.attr", "");
+        Call(form, "UpdateComboFromTextBox", component, EventArgs.Empty);
         Assert.Equal(new object[] { "nose" }, files.Items.Cast<object>());
         Assert.Equal("nose", files.Text);
 
-        component.Text = "NosePlate";
         Assert.Equal("P", Call(form, "GetComponentTypeLabel", component));
         component.Text = "50002";
         Assert.Equal("T", Call(form, "GetComponentTypeLabel", component));

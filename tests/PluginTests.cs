@@ -66,9 +66,12 @@ public class PluginTests
         Assert.Equal(2, ((Identifier)input.Single().GetInput()).ID);
         Assert.Contains(texts.GetText("MessagePickStair"), printed);
 
-        Start("6", out input, out printed);
-        Assert.Empty(input);
-        Assert.Contains(texts.GetText("MessageWrongwPickedObject"), printed);
+        foreach (string wrong in new[] { "6", "8" })
+        {
+            Start(wrong, out input, out printed);
+            Assert.Empty(input);
+            Assert.Contains(texts.GetText("MessageWrongwPickedObject"), printed);
+        }
     }
 
     [Fact]
@@ -115,6 +118,8 @@ public class PluginTests
         string printed;
         ZalvoTraPlugin plugin = Start("2", out input, out printed);
         Assembly stair = ((Part)new Model().SelectModelObject(new Identifier { ID = 2 })).GetAssembly();
+        // The landing beam, of no component, joins the stair's assembly: it is not lengthened over.
+        stair.Add(new Model().SelectModelObject(new Identifier { ID = 6 }));
         int objects = Model.Objects.Count;
 
         typeof(ZalvoTraPlugin).GetMethod("Model", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(plugin, null);
@@ -143,6 +148,7 @@ public class PluginTests
         Assert.Contains(bottom, stair.GetSecondaries().Cast<object>());
 
         // Create 3 and 4: custom parts, by name or number, turned by Rot, with the row's attributes.
+        Assert.Equal(StairProfileCalculator.ProfileSet.ProfileKind.Tertiary, Field<StairProfileCalculator>(plugin, "Data").BotGreenSettings.CreateKind);
         CustomPart byName = (CustomPart)added[11];
         Assert.Equal("NosePlate", byName.Name);
         Assert.Equal(90.0, byName.Position.RotationOffset);

@@ -28,9 +28,8 @@ namespace ZalvoTra
         [StructuresField("BotBrownConfig")]
         public string BotBrownConfig;
         /// <summary>
-        /// Read by ProfileSet as a choice code: 1 gives Primary, 2 gives Secondary, both 3 and 4
-        /// give Quaternary, and any other value gives None. Tertiary is never produced from this
-        /// field.
+        /// Read by ProfileSet as a choice code: 1 gives Primary, 2 gives Secondary, 3 gives
+        /// Tertiary, 4 gives Quaternary, and any other value gives None.
         /// </summary>
         [StructuresField("BotBrownCreate")]
         public int BotBrownCreate;

@@ -34,10 +34,9 @@ namespace ZalvoTra
       //Sets the protected version number
       versionLabel.Text = Constants.GetProtectedVersion();
 
-      // Selects the tab pages from the second-to-last down to the first, so the form opens on the
-      // first page and the last page is never selected here. For example, with 4 pages the indexes
-      // go 2, 1, 0.
-      for (int i = this.tabs.TabPages.Count - 2; i >= 0; i--)
+      // Selects the tab pages from the last down to the first, so the form opens on the first
+      // page. For example, with 4 pages the indexes go 3, 2, 1, 0.
+      for (int i = this.tabs.TabPages.Count - 1; i >= 0; i--)
       {
         //Fixes the graphic issue with tables which arises from localization or showing a form for the first time
         this.tabs.SelectedIndex = i;
@@ -454,9 +453,10 @@ namespace ZalvoTra
       // [0] index throws.
       ComboBox cb = this.Controls.Find(txb.Name.Replace("_LOAD", ""), true)[0] as ComboBox;
       string property_file_addition = GetComponentTypeLabel(txb);
-      // The search pattern is the type prefix followed by the text box text. For example, prefix
-      // "P" and text "12" give the pattern "P12". An empty prefix searches with the text alone.
-      PopulateProfileCombo(cb, property_file_addition + txb.Text, string.Empty);
+      // The search pattern is any name with the type prefix and the text box text as its
+      // extension. For example, prefix "P" and text "12" give the pattern "*.P12". An empty prefix
+      // searches with the text alone.
+      PopulateProfileCombo(cb, "*." + property_file_addition + txb.Text, string.Empty);
     }
 
     private string GetComponentTypeLabel(TextBox txb)   

@@ -61,6 +61,7 @@ namespace ZalvoTra
                 // unchanged.
                 if (materialform.DialogResult == DialogResult.OK)
                     CurrentMaterial = materialform.SelectedMaterial;
+                materialform.Dispose();
                 return CurrentMaterial;
             }
 
@@ -126,6 +127,7 @@ namespace ZalvoTra
                 profileform.ShowDialog();
                 if (profileform.DialogResult == DialogResult.OK)
                     CurrentProfile = profileform.SelectedProfile;
+                profileform.Dispose();
                 return CurrentProfile;
             }
 
@@ -221,7 +223,7 @@ namespace ZalvoTra
                 // Only a contour plate whose parent component number contains the configured
                 // number is accepted. Any other pick returns an empty input list, so the plugin is
                 // not created.
-                if (part == null || !(part is ContourPlate) || !part.GetFatherComponent().Number.ToString().Contains(ZalvoTra.Global.UplandTosidsComponent))
+                if (part == null || !(part is ContourPlate) || part.GetFatherComponent() == null || !part.GetFatherComponent().Number.ToString().Contains(ZalvoTra.Global.UplandTosidsComponent))
                 {
                     selectPromt = localization.GetText("MessageWrongwPickedObject");
 
@@ -280,6 +282,7 @@ namespace ZalvoTra
             catch (Exception exc)
             {
                 exc.ToString();
+                return false;
             }
 
             return true;
@@ -398,10 +401,11 @@ namespace ZalvoTra
                     Part part = sec as Part;
 
                     // The picked plate itself is skipped. Only the other parts of the same stair
-                    // component are kept, and BuildProfile uses them to extend new profiles.
+                    // component are kept, and BuildProfile uses them to extend new profiles. A part
+                    // of no component is not one of them.
                     if (part.Identifier.GUID.ToString() != Data.SelectedPart.Identifier.GUID.ToString())
                     {
-                        if (StairComponent.Identifier.GUID.ToString() == part.GetFatherComponent().Identifier.GUID.ToString())
+                        if (part.GetFatherComponent() != null && StairComponent.Identifier.GUID.ToString() == part.GetFatherComponent().Identifier.GUID.ToString())
                         {
                             projectsBeams.Add(part);
                         }
@@ -750,8 +754,8 @@ namespace ZalvoTra
 
             // Only points between index 2 and PointA are scanned. The last one whose X differs
             // from PointA.X is kept, so p1b keeps its null or earlier value if none match. If
-            // PointA's index is below 2, GetRange throws.
-            foreach (Tekla.Structures.Geometry3d.Point item in listPoints.GetRange(2, index - 2))
+            // PointA's index is below 2, no point is scanned.
+            foreach (Tekla.Structures.Geometry3d.Point item in listPoints.GetRange(2, Math.Max(index - 2, 0)))
             {
                 if (pelnovel.Compare.NE(item.X, PointA.X))
                 {

@@ -22,7 +22,6 @@ internal class ProjectedPoint : Point, IComparable<ProjectedPoint>
 	{
 		// Sorts by distance of the projected point from the origin, not the original point, so
 		// points differing only off-plane compare equal.
-		double valA = pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(this, new Point());
-		return valA.CompareTo(pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(other, new Point()));
+		return pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(this, new Point()).CompareTo(pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(other, new Point()));
 	}
 }

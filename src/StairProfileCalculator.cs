@@ -471,9 +471,8 @@ internal class StairProfileCalculator
     private int returnIntegerFromHashtable(Hashtable hashtable, String key) // função que obtem os valores inteiros da hashtable
     {
         int temp = 0;
-        bool contain = hashtable.ContainsKey(key);
 
-        if (contain)
+        if (hashtable.ContainsKey(key))
         {
             temp = (int)hashtable[key];
         }

@@ -289,11 +289,11 @@ namespace ZalvoTra
       // negative, the selected name is stored instead, even if it is empty.
       if (catalog.SelectedNumber > 0)
       {
-        this.SetAttributeValue(text_box as Control, catalog.SelectedNumber.ToString());
+        this.SetAttributeValue(text_box, catalog.SelectedNumber.ToString());
       }
       else
       {
-        this.SetAttributeValue(text_box as Control, catalog.SelectedName);
+        this.SetAttributeValue(text_box, catalog.SelectedName);
       }
     }  
 

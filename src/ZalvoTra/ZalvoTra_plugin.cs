@@ -79,7 +79,7 @@ namespace ZalvoTra
                     {
                         // Failing or null catalogue entries are skipped, so one bad entry does not
                         // stop the list from loading.
-                        if ((object)materialItemEnumerator.Current != null)
+                        if (materialItemEnumerator.Current != null)
                             materials.Add(materialItemEnumerator.Current);
                     }
                     catch
@@ -144,12 +144,12 @@ namespace ZalvoTra
                 {
                     try
                     {
-                        if ((object)profileItemEnumerator.Current != null)
+                        if (profileItemEnumerator.Current != null)
                         {
                             // Only library profiles are collected. The parametric list stays empty
                             // but not null, so it will not trigger another load.
-                            LibraryProfileItem current1 = (object)profileItemEnumerator.Current as LibraryProfileItem;
-                            if (!((object)current1 == null))
+                            LibraryProfileItem current1 = profileItemEnumerator.Current as LibraryProfileItem;
+                            if (current1 != null)
                                 libraryProfiles.Add(current1);
                         }
                     }
@@ -263,7 +263,7 @@ namespace ZalvoTra
                     TestBeam.EndPoint = new Tekla.Structures.Geometry3d.Point(10, 0, 0);
                     TestBeam.Profile.ProfileString = ZalvoTra.Global.TestString;
                     TestBeam.Insert();
-                    bool ret = TestBeam.Delete();
+                    TestBeam.Delete();
 
                     // When the plugin is re-run from the model, DefineInput was not called in this
                     // instance. The stored input is then loaded here instead.
@@ -279,9 +279,8 @@ namespace ZalvoTra
                         Operation.DisplayPrompt(localization.GetText("MessageWrongwPickedObject"));
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc.ToString();
                 return false;
             }
 
@@ -331,11 +330,11 @@ namespace ZalvoTra
                 listMyPoint.Reverse();
             }
 
-            Tekla.Structures.Geometry3d.Vector vector = pelnovel.Geo.GetVectorLineSegment((Tekla.Structures.Geometry3d.Point)listMyPoint[1], (Tekla.Structures.Geometry3d.Point)listMyPoint[0]);
+            Tekla.Structures.Geometry3d.Vector vector = pelnovel.Geo.GetVectorLineSegment(listMyPoint[1], listMyPoint[0]);
             // The third plane change puts the local origin at the lower end of the flight, with X
             // along the flight and Z kept vertical. All later coordinates (PointA, PointB, PointF,
             // p1, p1b, p2 and the process points) are read in this plane.
-            setPlane.Begin((Tekla.Structures.Geometry3d.Point)listMyPoint[0], vector, new Tekla.Structures.Geometry3d.Vector(0, 0, 1));
+            setPlane.Begin(listMyPoint[0], vector, new Tekla.Structures.Geometry3d.Vector(0, 0, 1));
 
             // The outline is reversed when GetPolygonOrientation returns true, so the point walk
             // below always runs in one fixed direction. Otherwise "next" and "previous" in the
@@ -725,7 +724,7 @@ namespace ZalvoTra
 
             // The list is rotated so that the start of the qualifying edge comes first. This lets
             // Model read PointB and PointF from indices 0 and 1.
-            ListExtensions.FirstItemDeterminesTheOrder<Tekla.Structures.Geometry3d.Point>(listPoints, startIndex);
+            ListExtensions.FirstItemDeterminesTheOrder(listPoints, startIndex);
         }
 
         private Tekla.Structures.Geometry3d.Point GetPointMaximumRangeOfZ(List<Tekla.Structures.Geometry3d.Point> listPoints)

@@ -84,9 +84,9 @@ namespace ZalvoTra
     /// Sets the IsEnabled propetry to the specified value of the form controls, exclude controls from the passed list
     /// </summary>
     /// <param name="controls"></param>
-    /// <param name="visibleValue"></param>
+    /// <param name="enabledValue"></param>
     /// <param name="controls_for_except"></param>
-    private void SetEnabledExceptLabels(Control.ControlCollection controls, bool visibleValue, params Control[] controls_for_except)
+    private void SetEnabledExceptLabels(Control.ControlCollection controls, bool enabledValue, params Control[] controls_for_except)
     {
       List<Control> list = new List<Control>();
       list.AddRange(controls_for_except);
@@ -100,8 +100,7 @@ namespace ZalvoTra
           control.GetType() != typeof(PictureBox)
           )
         {
-          // The value passed as visibleValue sets Enabled, not Visible.
-          control.Enabled = visibleValue;
+          control.Enabled = enabledValue;
         }
       }
     }

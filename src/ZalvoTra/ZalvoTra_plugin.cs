@@ -148,9 +148,9 @@ namespace ZalvoTra
                         {
                             // Only library profiles are collected. The parametric list stays empty
                             // but not null, so it will not trigger another load.
-                            LibraryProfileItem current1 = profileItemEnumerator.Current as LibraryProfileItem;
-                            if (current1 != null)
-                                libraryProfiles.Add(current1);
+                            LibraryProfileItem libraryProfile = profileItemEnumerator.Current as LibraryProfileItem;
+                            if (libraryProfile != null)
+                                libraryProfiles.Add(libraryProfile);
                         }
                     }
                     catch
@@ -187,7 +187,7 @@ namespace ZalvoTra
         private pelnovel.CSLocalization localization;
         private StairProfileCalculator Data;
         private List<InputDefinition> inputList;
-        private List<Tekla.Structures.Geometry3d.Point> listPointList;
+        private List<Tekla.Structures.Geometry3d.Point> processPointList;
         private Tekla.Structures.Geometry3d.Point PointA;
         private Tekla.Structures.Geometry3d.Point PointF;
         private Tekla.Structures.Geometry3d.Point PointB;
@@ -203,7 +203,7 @@ namespace ZalvoTra
             p1 = null;
             p1b = null;
             p2 = null;
-            listPointList = new List<Tekla.Structures.Geometry3d.Point>();
+            processPointList = new List<Tekla.Structures.Geometry3d.Point>();
         }
         #endregion PLUGIN RUN
 
@@ -332,7 +332,7 @@ namespace ZalvoTra
 
             Tekla.Structures.Geometry3d.Vector vector = pelnovel.Geo.GetVectorLineSegment(listMyPoint[1], listMyPoint[0]);
             // The third plane change puts the local origin at the lower end of the flight, with X
-            // along the flight and Z kept vertical. All later coordinates (PointA, PointB, PointF,
+            // along the flight and the vertical as Y. All later coordinates (PointA, PointB, PointF,
             // p1, p1b, p2 and the process points) are read in this plane.
             setPlane.Begin(listMyPoint[0], vector, new Tekla.Structures.Geometry3d.Vector(0, 0, 1));
 
@@ -351,10 +351,10 @@ namespace ZalvoTra
             PointF = pointList[1];
             // GetPointOfAdditionalArc depends on PointA being a member of pointList, so PointA
             // must be one of its items and not a copy.
-            PointA = GetPointMaximumRangeOfZ(pointList);
+            PointA = GetPointMaximumRangeOfY(pointList);
             // Must run before the three GetPointOfAdditional calls, because they measure from
-            // listPointList.Last(). listPointList is a field that is not cleared here, so a second
-            // Model() call on the same instance would add more points to it.
+            // processPointList.Last(). processPointList is a field that is not cleared here, so a
+            // second Model() call on the same instance would add more points to it.
             CalculateProcessPointList();
             GetPointOfAdditionalA(pointList);
             GetPointOfAdditionalArc(pointList);
@@ -388,7 +388,7 @@ namespace ZalvoTra
             }
 
             setPlane.AddPoints(new[] { PointB, PointA, PointF });
-            setPlane.AddList(listPointList);
+            setPlane.AddList(processPointList);
             ArrayList secondariesArrayList = Data.MainAssembly.GetSecondaries();
             List<Part> projectsBeams = new List<Part>();
             BaseComponent StairComponent = Data.SelectedPart.GetFatherComponent();
@@ -412,7 +412,7 @@ namespace ZalvoTra
                 }
             }
 
-            CreateProfileProcessPointList(listPointList, Data.StepNosesSettings);
+            CreateProfileProcessPointList(processPointList, Data.StepNosesSettings);
             BuildProfile(p2, Data.BotBrownSettings, projectsBeams);
             BuildProfile(p1, Data.BotGreenSettings, projectsBeams);
             BuildProfile(PointB, Data.BotMagSettings, projectsBeams);
@@ -428,12 +428,12 @@ namespace ZalvoTra
 
         private void CalculateProcessPointList()
         {
-            Tekla.Structures.Geometry3d.Point pointToMirro = new Tekla.Structures.Geometry3d.Point(PointA);
+            Tekla.Structures.Geometry3d.Point processPoint = new Tekla.Structures.Geometry3d.Point(PointA);
             // The first process point is PointA moved back by PartDepth along local X. For
             // example, PointA (3000, 2000) with PartDepth 250 gives (2750, 2000).
-            pointToMirro.X = pointToMirro.X - Data.PartDepth;
-            listPointList.Add(pointToMirro);
-            pointToMirro = new Tekla.Structures.Geometry3d.Point(pointToMirro);
+            processPoint.X = processPoint.X - Data.PartDepth;
+            processPointList.Add(processPoint);
+            processPoint = new Tekla.Structures.Geometry3d.Point(processPoint);
 
             // ProfileCount - 1 further points are added, each a new copy so earlier list entries
             // are not changed. The first step drops Y by ExtraOffset, later steps drop it by
@@ -444,27 +444,27 @@ namespace ZalvoTra
             {
                 if (i == 0)
                 {
-                    pointToMirro.Y = pointToMirro.Y - Data.ExtraOffset;
+                    processPoint.Y = processPoint.Y - Data.ExtraOffset;
                 }
                 else
                 {
-                    pointToMirro.Y = pointToMirro.Y - Data.PartOffset;
+                    processPoint.Y = processPoint.Y - Data.PartOffset;
                 }
 
-                pointToMirro.X = pointToMirro.X - Data.PartAngle;
+                processPoint.X = processPoint.X - Data.PartAngle;
 
-                listPointList.Add(pointToMirro);
-                pointToMirro = new Tekla.Structures.Geometry3d.Point(pointToMirro);
+                processPointList.Add(processPoint);
+                processPoint = new Tekla.Structures.Geometry3d.Point(processPoint);
             }
         }
 
-        private void CreateProfileProcessPointList(List<Tekla.Structures.Geometry3d.Point> listPoints, StairProfileCalculator.ProfileSet customPointPosition)
+        private void CreateProfileProcessPointList(List<Tekla.Structures.Geometry3d.Point> listPoints, StairProfileCalculator.ProfileSet profileSettings)
         {
-            if (customPointPosition.CreateKind != StairProfileCalculator.ProfileSet.ProfileKind.None)
+            if (profileSettings.CreateKind != StairProfileCalculator.ProfileSet.ProfileKind.None)
             {
                 foreach (Tekla.Structures.Geometry3d.Point point in listPoints)
                 {
-                    BuildProfile(point, customPointPosition, new List<Part>());
+                    BuildProfile(point, profileSettings, new List<Part>());
                 }
             }
         }
@@ -475,15 +475,15 @@ namespace ZalvoTra
         /// <param name="point">
         /// Wstawiany punkt oraz punkt odniesienia do przesunięcia względem z podanego obiektu.
         /// </param>
-        /// <param name="customPointPosition">
+        /// <param name="profileSettings">
         /// Informacje na temat sposobu modyfikowania i reprezentacji danego profilu
         /// </param>
         /// <param name="projectsBeams">
         /// Lista części komponentu schodów
         /// </param>
-        private void BuildProfile(Tekla.Structures.Geometry3d.Point point, StairProfileCalculator.ProfileSet customPointPosition, List<Part> projectsBeams)
+        private void BuildProfile(Tekla.Structures.Geometry3d.Point point, StairProfileCalculator.ProfileSet profileSettings, List<Part> projectsBeams)
         {
-            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.None)
+            if (profileSettings.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.None)
             {
                 return;
             }
@@ -500,55 +500,55 @@ namespace ZalvoTra
 
             foreach (Part part in projectsBeams)
             {
-                Solid a = part.GetSolid();
+                Solid solid = part.GetSolid();
 
                 // A part counts as touching the point when its bounding box, flattened to XY,
                 // contains the point. For each such part, its full Z height is added, downward if
                 // the part lies fully below the plane and upward otherwise.
                 if (pelnovel.Geo.IsPointInsidePolygon2D(new List<Tekla.Structures.Geometry3d.Point>
                 {
-                    new Tekla.Structures.Geometry3d.Point(a.MinimumPoint.X, a.MinimumPoint.Y, 0),
-                    new Tekla.Structures.Geometry3d.Point(a.MaximumPoint.X, a.MinimumPoint.Y, 0),
-                    new Tekla.Structures.Geometry3d.Point(a.MaximumPoint.X, a.MaximumPoint.Y, 0),
-                    new Tekla.Structures.Geometry3d.Point(a.MinimumPoint.X, a.MaximumPoint.Y, 0)
+                    new Tekla.Structures.Geometry3d.Point(solid.MinimumPoint.X, solid.MinimumPoint.Y, 0),
+                    new Tekla.Structures.Geometry3d.Point(solid.MaximumPoint.X, solid.MinimumPoint.Y, 0),
+                    new Tekla.Structures.Geometry3d.Point(solid.MaximumPoint.X, solid.MaximumPoint.Y, 0),
+                    new Tekla.Structures.Geometry3d.Point(solid.MinimumPoint.X, solid.MaximumPoint.Y, 0)
                 }, pointEnd, true))
                 {
-                    if (pelnovel.Compare.LT(a.MaximumPoint.Z, 0))
+                    if (pelnovel.Compare.LT(solid.MaximumPoint.Z, 0))
                     {
-                        pointStart.Z -= Math.Abs(a.MaximumPoint.Z - a.MinimumPoint.Z);
+                        pointStart.Z -= Math.Abs(solid.MaximumPoint.Z - solid.MinimumPoint.Z);
                         continue;
                     }
 
-                    pointEnd.Z += Math.Abs(a.MaximumPoint.Z - a.MinimumPoint.Z);
+                    pointEnd.Z += Math.Abs(solid.MaximumPoint.Z - solid.MinimumPoint.Z);
                 }
             }
 
-            if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary || customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Secondary)
+            if (profileSettings.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary || profileSettings.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Secondary)
             {
-                Beam Beam1 = new Beam();
-                Beam1.AssemblyNumber.Prefix = customPointPosition.AssemblyPrefix;
-                Beam1.AssemblyNumber.StartNumber = customPointPosition.AssemblyNumber;
-                Beam1.Class = customPointPosition.ClassNumber.ToString();
-                Beam1.EndPoint = pointStart;
-                Beam1.Material.MaterialString = customPointPosition.Material;
-                Beam1.Name = customPointPosition.Name;
-                Beam1.PartNumber.Prefix = customPointPosition.PartPrefix;
-                Beam1.PartNumber.StartNumber = customPointPosition.PartNumber;
-                Beam1.Profile.ProfileString = customPointPosition.Profile;
-                Beam1.StartPoint = pointEnd;
-                Beam1.Position.Depth = Position.DepthEnum.MIDDLE;
-                Beam1.Position.Plane = Position.PlaneEnum.MIDDLE;
-                Beam1.Insert();
+                Beam beam = new Beam();
+                beam.AssemblyNumber.Prefix = profileSettings.AssemblyPrefix;
+                beam.AssemblyNumber.StartNumber = profileSettings.AssemblyNumber;
+                beam.Class = profileSettings.ClassNumber.ToString();
+                beam.EndPoint = pointStart;
+                beam.Material.MaterialString = profileSettings.Material;
+                beam.Name = profileSettings.Name;
+                beam.PartNumber.Prefix = profileSettings.PartPrefix;
+                beam.PartNumber.StartNumber = profileSettings.PartNumber;
+                beam.Profile.ProfileString = profileSettings.Profile;
+                beam.StartPoint = pointEnd;
+                beam.Position.Depth = Position.DepthEnum.MIDDLE;
+                beam.Position.Plane = Position.PlaneEnum.MIDDLE;
+                beam.Insert();
 
-                if (customPointPosition.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary)
+                if (profileSettings.CreateKind == StairProfileCalculator.ProfileSet.ProfileKind.Primary)
                 {
                     // Primary adds the new beam's own assembly into the main assembly. Secondary adds
                     // the beam as a single part.
-                    Data.MainAssembly.Add(Beam1.GetAssembly());
+                    Data.MainAssembly.Add(beam.GetAssembly());
                 }
                 else
                 {
-                    Data.MainAssembly.Add(Beam1);
+                    Data.MainAssembly.Add(beam);
                 }
 
                 Data.MainAssembly.Modify();
@@ -561,7 +561,7 @@ namespace ZalvoTra
                     int result = 0;
                     // A positive integer in Component is treated as a component number. Anything
                     // else, including an empty or unparsable value, is used as the component name.
-                    int.TryParse(customPointPosition.Component, out result);
+                    int.TryParse(profileSettings.Component, out result);
 
                     if (result > 0)
                     {
@@ -569,25 +569,25 @@ namespace ZalvoTra
                     }
                     else
                     {
-                        customPart.Name = customPointPosition.Component;
+                        customPart.Name = profileSettings.Component;
                     }
 
-                    if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Second)
+                    if (profileSettings.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Second)
                     {
                         customPart.Position.RotationOffset = 90.0;
                     }
-                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Third)
+                    else if (profileSettings.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Third)
                     {
                         customPart.Position.RotationOffset = 180.0;
                     }
-                    else if (customPointPosition.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Fourth)
+                    else if (profileSettings.RotationMode == StairProfileCalculator.ProfileSet.ProfileMode.Fourth)
                     {
                         customPart.Position.RotationOffset = 270.0;
                     }
 
                     // The attributes are loaded from the Config file before Insert, so the file's
                     // values are used when the part is created.
-                    customPart.LoadAttributesFromFile(customPointPosition.Config);
+                    customPart.LoadAttributesFromFile(profileSettings.Config);
                     customPart.Insert();
                     Data.MainAssembly.Add(customPart);
                     Data.MainAssembly.Modify();
@@ -600,27 +600,27 @@ namespace ZalvoTra
 
         private void GetPointOfAdditionalA(List<Tekla.Structures.Geometry3d.Point> listPoints)
         {
-            double Value = double.MaxValue;
-            Tekla.Structures.Geometry3d.Point pointA = null;
+            double minimumDistance = double.MaxValue;
+            Tekla.Structures.Geometry3d.Point nearestPoint = null;
 
             foreach (Tekla.Structures.Geometry3d.Point item in listPoints)
             {
-                double Distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints2D(item, listPointList.Last());
+                double distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints2D(item, processPointList.Last());
 
-                if (pelnovel.Compare.LE(Distance, Value))
+                if (pelnovel.Compare.LE(distance, minimumDistance))
                 {
-                    Value = Distance;
-                    pointA = item;
+                    minimumDistance = distance;
+                    nearestPoint = item;
                 }
             }
 
-            if (pointA != null)
+            if (nearestPoint != null)
             {
                 // p2 is the point with the smallest X among the outline points after the one
                 // nearest the last process point. The search stops at the end of the list and does
                 // not wrap. It is kept only if it lies before the last process point in X;
                 // otherwise it is cleared.
-                int index = listPoints.IndexOf(pointA) + 1;
+                int index = listPoints.IndexOf(nearestPoint) + 1;
                 index = index % listPoints.Count;
 
                 if (index != 0)
@@ -639,7 +639,7 @@ namespace ZalvoTra
                 }
             }
 
-            if (p2 != null && pelnovel.Compare.LT(p2.X, listPointList.Last().X))
+            if (p2 != null && pelnovel.Compare.LT(p2.X, processPointList.Last().X))
             {
                 return;
             }
@@ -650,29 +650,29 @@ namespace ZalvoTra
         private void GetPointOfAdditionalB(List<Tekla.Structures.Geometry3d.Point> listPoints)
         {
             int index = 0;
-            Tekla.Structures.Geometry3d.Point pointA = null;
+            Tekla.Structures.Geometry3d.Point startPoint = null;
 
             if (p2 != null)
             {
-                pointA = p2;
+                startPoint = p2;
             }
             else
             {
-                double Value = double.MaxValue;
+                double minimumDistance = double.MaxValue;
 
                 foreach (Tekla.Structures.Geometry3d.Point item in listPoints)
                 {
-                    double Value2 = pelnovel.Geo.GetDistanceBeetveenTwoPoints2D(item, listPointList.Last());
+                    double distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints2D(item, processPointList.Last());
 
-                    if (pelnovel.Compare.LE(Value2, Value))
+                    if (pelnovel.Compare.LE(distance, minimumDistance))
                     {
-                        Value = Value2;
-                        pointA = item;
+                        minimumDistance = distance;
+                        startPoint = item;
                     }
                 }
             }
 
-            index = listPoints.IndexOf(pointA);
+            index = listPoints.IndexOf(startPoint);
             index = (index + 1) % listPoints.Count;
 
             if (index == 0)
@@ -727,7 +727,7 @@ namespace ZalvoTra
             ListExtensions.FirstItemDeterminesTheOrder(listPoints, startIndex);
         }
 
-        private Tekla.Structures.Geometry3d.Point GetPointMaximumRangeOfZ(List<Tekla.Structures.Geometry3d.Point> listPoints)
+        private Tekla.Structures.Geometry3d.Point GetPointMaximumRangeOfY(List<Tekla.Structures.Geometry3d.Point> listPoints)
         {
             double maximum = double.MinValue;
             Tekla.Structures.Geometry3d.Point pointOut = null;
@@ -735,8 +735,8 @@ namespace ZalvoTra
             foreach (Tekla.Structures.Geometry3d.Point test in listPoints)
             {
                 // A point replaces the current best only if its Y is more than 1 higher. So among
-                // points within 1 of each other, the first one in list order wins. Despite the
-                // method name, this compares Y, which is the height in the local plane.
+                // points within 1 of each other, the first one in list order wins. Y is the height in
+                // the local plane.
                 if (pelnovel.Compare.GT(test.Y, maximum + 1))
                 {
                     maximum = test.Y;

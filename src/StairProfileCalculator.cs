@@ -450,15 +450,15 @@ internal class StairProfileCalculator
         return father;
     }
 
-    private double returnDoubleFromHashtable(Hashtable hashable, String key) // função que obtem os valores da hashtable
+    private double returnDoubleFromHashtable(Hashtable hashtable, String key) // função que obtem os valores da hashtable
     {
         double temp = 0.0; 
 
         // A key that is present but holds a boxed non-double, such as an int, throws on this cast;
         // LoadInputs catches that and clears IsValid.
-        if (hashable.ContainsKey(key))
+        if (hashtable.ContainsKey(key))
         {
-            temp = (double)hashable[key];
+            temp = (double)hashtable[key];
         }
         else
         {
